@@ -7,7 +7,6 @@
 #region Using Directives
 
 using System;
-using System.Diagnostics.Contracts;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -30,7 +29,10 @@ namespace ModbusSolution.CrosscuttingConcerns
         {
             // Null and empty paths are rejected here, so the file methods can rely on a non-empty
             // path; a relative path is kept as given until the first load or save.
-            Contract.Requires<ArgumentException>(!String.IsNullOrEmpty(filePath), Localization.strFilePathMustNotBeEmpty);
+            if (String.IsNullOrEmpty(filePath))
+            {
+                throw new ArgumentException(Localization.strFilePathMustNotBeEmpty);
+            }
             
             this.filePath = filePath;
         }
