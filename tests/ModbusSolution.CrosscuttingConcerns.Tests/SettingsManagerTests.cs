@@ -21,12 +21,18 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         /// </summary>
         private readonly string filePath;
 
+        /// <summary>
+        /// Copies the shipped settings file to a temporary file of its own.
+        /// </summary>
         public SettingsManagerTests()
         {
             this.filePath = Path.GetTempFileName();
             File.Copy(Path.Combine(AppContext.BaseDirectory, "Settings.xml"), this.filePath, true);
         }
 
+        /// <summary>
+        /// Deletes the temporary file.
+        /// </summary>
         public void Dispose()
         {
             File.Delete(this.filePath);
