@@ -72,7 +72,7 @@ namespace ModbusSolution.CrosscuttingConcerns
             try
             {
                 var serializer = new XmlSerializer(typeof(Settings));
-                TextReader textReader = new StreamReader(filePath);
+                using TextReader textReader = new StreamReader(filePath);
 
                 Settings = (Settings)serializer.Deserialize(textReader);
 
@@ -104,7 +104,7 @@ namespace ModbusSolution.CrosscuttingConcerns
                 var serialiser = new XmlSerializer(typeof(Settings));
                 // StreamWriter opens the file for overwrite, so the old contents are replaced
                 // rather than appended.
-                TextWriter textWriter = new StreamWriter(filePath);
+                using TextWriter textWriter = new StreamWriter(filePath);
                 
                 serialiser.Serialize(textWriter, Settings);
                 

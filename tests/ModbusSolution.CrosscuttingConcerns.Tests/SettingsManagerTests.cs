@@ -102,7 +102,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// An empty path, a missing file, malformed XML and saving to a missing file.
+        /// An empty path, a missing file, malformed XML (after which the file is closed) and saving to a missing file.
         /// </summary>
         [Fact]
         public void ErrorPathsThrowWithTheirMessages()
@@ -121,6 +121,9 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
             CrosscuttingConcernsException invalid = Assert.Throws<CrosscuttingConcernsException>(() => malformed.LoadSettings());
             Assert.Equal("Content of a file is invalid: " + this.filePath, invalid.Message);
             Assert.Null(malformed.Settings);
+
+            // The failed load leaves the file closed, so it can be opened exclusively at once.
+            File.Open(this.filePath, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
     }
 }
