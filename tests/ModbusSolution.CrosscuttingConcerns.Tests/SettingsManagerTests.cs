@@ -102,7 +102,8 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// An empty path, a missing file, malformed XML (after which the file is closed) and saving to a missing file.
+        /// An empty path, a missing file, malformed XML (after which the file is closed) and saving
+        /// to a missing file.
         /// </summary>
         [Fact]
         public void ErrorPathsThrowWithTheirMessages()
