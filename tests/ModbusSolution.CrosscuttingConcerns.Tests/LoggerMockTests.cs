@@ -10,7 +10,7 @@ using Xunit;
 namespace ModbusSolution.CrosscuttingConcerns.Tests
 {
     /// <summary>
-    /// Job 4: recording log messages through an <see cref="ILogger"/> reference.
+    /// Recording log messages through an <see cref="ILogger"/> reference.
     /// </summary>
     public class LoggerMockTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 namespace ModbusSolution.CrosscuttingConcerns.Tests
 {
     /// <summary>
-    /// Jobs 1 to 3: loading and saving a settings file, and the polling period event.
+    /// Loading and saving a settings file, and the polling period event.
     /// </summary>
     public class SettingsManagerTests : IDisposable
     {
@@ -39,7 +39,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 1: the file's values arrive in Settings.
+        /// The file's values arrive in Settings.
         /// </summary>
         [Fact]
         public void LoadsSettingsFile()
@@ -60,7 +60,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 2: a saved change is read back by a new manager.
+        /// A saved change is read back by a new manager.
         /// </summary>
         [Fact]
         public void SavedChangeIsReadBack()
@@ -84,7 +84,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 3: one event per real change of the polling period, none for the same value.
+        /// One event per real change of the polling period, none for the same value.
         /// </summary>
         [Fact]
         public void PollingPeriodEventOnlyOnRealChange()

@@ -9,12 +9,12 @@ using Xunit;
 namespace ModbusSolution.CrosscuttingConcerns.Tests
 {
     /// <summary>
-    /// Jobs 6 to 11: model, code and label tables.
+    /// Model, code and label tables.
     /// </summary>
     public class TableTests
     {
         /// <summary>
-        /// Job 6: model count, position in the enum and display name.
+        /// Model count, position in the enum and display name.
         /// </summary>
         [Fact]
         public void NamesTransmitterModels()
@@ -26,7 +26,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 7: a baud rate goes to its speed text and then to the family's byte code.
+        /// A baud rate goes to its speed text and then to the family's byte code.
         /// </summary>
         [Fact]
         public void CodesSerialLinkPerFamily()
@@ -44,7 +44,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 8: float byte order from code to text and back, with each family's own codes.
+        /// Float byte order from code to text and back, with each family's own codes.
         /// </summary>
         [Fact]
         public void CodesFloatByteOrderPerFamily()
@@ -58,7 +58,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 9: a setting text goes to its register value in each family.
+        /// A setting text goes to its register value in each family.
         /// </summary>
         [Fact]
         public void CodesParameterSettingsPerFamily()
@@ -75,7 +75,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 10: a device error code gives its message; an unlisted code is not found.
+        /// A device error code gives its message; an unlisted code is not found.
         /// </summary>
         [Fact]
         public void ExplainsDeviceErrorCodes()
@@ -87,7 +87,7 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
         }
 
         /// <summary>
-        /// Job 11: captions and the error and warning lists in their stated order.
+        /// Captions and the error and warning lists in their stated order.
         /// </summary>
         [Fact]
         public void CaptionsParametersAndListsAlarmsInOrder()

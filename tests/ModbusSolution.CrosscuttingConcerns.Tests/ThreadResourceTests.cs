@@ -10,7 +10,7 @@ using Xunit;
 namespace ModbusSolution.CrosscuttingConcerns.Tests
 {
     /// <summary>
-    /// Job 5: guarding a resource between threads.
+    /// Guarding a resource between threads.
     /// </summary>
     public class ThreadResourceTests
     {
