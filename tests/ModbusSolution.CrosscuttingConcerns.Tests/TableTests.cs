@@ -68,8 +68,8 @@ namespace ModbusSolution.CrosscuttingConcerns.Tests
             Assert.Equal(3, ModbusDictionaryM360.FixedProcessVariableToByteM360["плотность"]);
             Assert.Equal(3, ModbusDictionaryM360_T1.MassFlowUnitToByteM360_T1["кг/с"]);
             Assert.Equal(0, ModbusDictionaryM360_T1.MassFlowRangeUnitToByteM360_T1["т/ч"]);
-            Assert.Equal((ushort)17, ModbusDictionaryM370.FlowUnitsToUShortM370["т/ч"]);
-            Assert.Equal((ushort)21, ModbusDictionaryM370.NominalDiameterToUShortM370["ДУ350"]);
+            Assert.Equal(17, ModbusDictionaryM370.FlowUnitsToUShortM370["т/ч"]);
+            Assert.Equal(21, ModbusDictionaryM370.NominalDiameterToUShortM370["ДУ350"]);
             Assert.Equal(0x02, ModbusDictionaryM390.StrEnumPrimaryVariableToByteM390["массовый расход"]);
             Assert.Equal(0x4b, ModbusDictionaryM390.FlowUnitToByteM390["кг/ч"]);
         }
