@@ -101,12 +101,12 @@ namespace ModbusSolution.CrosscuttingConcerns
             
             try
             {
-                var serialiser = new XmlSerializer(typeof(Settings));
+                var serializer = new XmlSerializer(typeof(Settings));
                 // StreamWriter opens the file for overwrite, so the old contents are replaced
                 // rather than appended.
                 using TextWriter textWriter = new StreamWriter(filePath);
                 
-                serialiser.Serialize(textWriter, Settings);
+                serializer.Serialize(textWriter, Settings);
                 
                 textWriter.Close();
             }
